@@ -1,0 +1,7 @@
+public class Level
+{
+    public int Index;
+    public string Name;
+    public int Star;
+    public bool Lock;
+}
