@@ -56,7 +56,6 @@ public class UILevel : MonoBehaviour
         {
             if (OnClickLevel != null)
                 OnClickLevel.Invoke(lev.Index);
-            ;
         });
     }
 
